@@ -1,0 +1,8 @@
+B = 002_TorneLixProjectHeaderControllers/bin
+M = mcs -r:System.Web -r:System.Web.Mvc
+test:
+	mkdir -p $(B)
+	$(M) -out:$(B)/Sitecore.exe stubs/*.cs
+	$(M) -t:library -r:$(B)/Sitecore.exe -out:$(B)/TorneLix.dll */src/*.cs
+	cd $(B)/.. && mono bin/Sitecore.exe Header/Rendering | grep '<header>'
+	@echo 1 passed, 0 failed
