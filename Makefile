@@ -1,8 +1,9 @@
-B = 002_TorneLixProjectHeaderControllers/bin
+D = 002_TorneLixProjectHeaderControllers
+B = $(D)/bin
 M = mcs -r:System.Web -r:System.Web.Mvc
 test:
 	mkdir -p $(B)
 	$(M) -out:$(B)/Sitecore.exe stubs/*.cs
 	$(M) -t:library -r:$(B)/Sitecore.exe -out:$(B)/TorneLix.dll */src/*.cs
-	cd $(B)/.. && mono bin/Sitecore.exe Header/Rendering | grep '<header>'
+	cd $(D) && mono bin/Sitecore.exe Header/Rendering | grep '<header>'
 	@echo 1 passed, 0 failed
